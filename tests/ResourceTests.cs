@@ -6,17 +6,21 @@ using Xunit;
 
 public class ResourceTests
 {
-    static string[] Texts(Type resourceClass) =>
-        resourceClass.GetProperties(BindingFlags.Public | BindingFlags.Static)
+    // Reads every public static string property through the class and checks that each is set.
+    static string[] AllTextsSet(Type resourceClass, int count)
+    {
+        var texts = resourceClass.GetProperties(BindingFlags.Public | BindingFlags.Static)
             .Where(p => p.PropertyType == typeof(string))
             .Select(p => (string)p.GetValue(null))
             .ToArray();
+        Assert.Equal(count, texts.Length);
+        Assert.All(texts, text => Assert.False(string.IsNullOrEmpty(text)));
+        return texts;
+    }
 
     [Fact]
-    public void EveryMainWindowTextIsSet()
-    {
-        var texts = Texts(typeof(MainWindow));
-        Assert.Equal(6, texts.Length);
-        Assert.All(texts, text => Assert.False(string.IsNullOrEmpty(text)));
-    }
+    public void EveryMainWindowTextIsSet() => AllTextsSet(typeof(MainWindow), 6);
+
+    [Fact]
+    public void EveryCommonMessageWindowTextIsSet() => AllTextsSet(typeof(CommonMessageWindow), 15);
 }
