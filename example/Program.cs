@@ -9,3 +9,17 @@ Console.WriteLine();
 Console.WriteLine($"{CommonMessageWindow.StartConfirmuWindow_Title}: {CommonMessageWindow.StartConfirmuWindow_Sentence}");
 Console.WriteLine($"[ ] {CommonMessageWindow.StartConfirmuWindow_CheckBox_Declaration}");
 Console.WriteLine($"[{CommonMessageWindow.StartConfirmuWindow_OK_Declaration}] [{CommonMessageWindow.StartConfirmuWindow_Cancel_Declaration}]");
+
+// With a project name and FCS names, print the lines that a run over them writes to the message list.
+if (args.Length > 0)
+{
+    Console.WriteLine();
+    Console.WriteLine(string.Format(DisplayMessage.Format_Set_Project_Start, args[0]));
+    for (int i = 1; i < args.Length; i++)
+    {
+        Console.WriteLine(string.Format(DisplayMessage.Format_Set_FCS_Start, args[i]));
+        Console.WriteLine(string.Format(DisplayMessage.Format_Set_FCS_Complete, args[i]));
+    }
+    Console.WriteLine(string.Format(DisplayMessage.Format_Set_Count_Declare, args.Length - 1));
+    Console.WriteLine(string.Format(DisplayMessage.Format_Set_Project_Complete, args[0]));
+}

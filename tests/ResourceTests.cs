@@ -23,4 +23,20 @@ public class ResourceTests
 
     [Fact]
     public void EveryCommonMessageWindowTextIsSet() => AllTextsSet(typeof(CommonMessageWindow), 15);
+
+    [Fact]
+    public void EveryDisplayMessageIsSetAndFormatsWithThreeArguments()
+    {
+        foreach (var text in AllTextsSet(typeof(DisplayMessage), 38))
+            string.Format(text, "TAG", "PV", "1.5");
+    }
+
+    [Fact]
+    public void SetItemErrorNamesTagItemAndError()
+    {
+        var line = string.Format(DisplayMessage.Format_Set_Item_Error, "FIC100", "ALRM_LVL", DisplayMessage.Error_DataItemSet_Outside_Range);
+        Assert.Contains("FIC100", line);
+        Assert.Contains("ALRM_LVL", line);
+        Assert.Contains(DisplayMessage.Error_DataItemSet_Outside_Range, line);
+    }
 }
